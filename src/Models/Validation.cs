@@ -1,0 +1,47 @@
+using System.ComponentModel.DataAnnotations;
+using System.Text.RegularExpressions;
+using Portal.Lannorel.User.Core.Configuration;
+using Portal.Lannorel.User.Core.Utilities;
+namespace Portal.Lannorel.User.Core.Models
+{
+    public class NoHtmlAttribute : ValidationAttribute
+    { 
+        protected override ValidationResult IsValid(object? value, ValidationContext validationContext)
+        {
+            if (value != null)
+            {
+                var stringValue = value.ToString();
+                var htmlPattern = Helper.REGEX_MATCH_HTML_TAG;
+
+                if (Regex.IsMatch(stringValue, htmlPattern))
+                {
+                    return new ValidationResult(this.ErrorMessage ?? "The field must not contain HTML tags.");
+                }
+            }
+
+            return ValidationResult.Success;
+        }
+    }
+
+    public class EmailValidationAttribute : ValidationAttribute
+    {
+        public EmailValidationAttribute()
+        {
+        }
+
+        protected override ValidationResult? IsValid(object? value, ValidationContext validationContext)
+        {
+            if (value != null)
+            {
+                var email = value.ToString();
+                var emailRegExr = Helper.REGEX_MATCH_EMAIL;
+                if (!Regex.IsMatch(email, emailRegExr))
+                {
+                    return new ValidationResult(this.ErrorMessage ?? "Invalid email format");
+                }
+            }
+
+            return ValidationResult.Success;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Portal.Lannorel.User.Core.Models
+{
+    public class ResultInt
+    {
+        public int Result { get; set; }
+    }
+}
