@@ -32,12 +32,12 @@ namespace Portal.Lannorel.User.Core.Utilities
 
         public static bool IsDevelopment()
         {
-            return Environment.GetEnvironmentVariable("ASPNETCORE_ENVIRONMENT").ToLower().Equals("development");
+            return Environment.GetEnvironmentVariable("ASPNETCORE_ENVIRONMENT")?.ToLower().Equals("development") ?? false;
         }
 
         public static bool IsProduction()
         {
-            return Environment.GetEnvironmentVariable("ASPNETCORE_ENVIRONMENT").ToLower().Equals("production");
+            return Environment.GetEnvironmentVariable("ASPNETCORE_ENVIRONMENT")?.ToLower().Equals("production") ?? false;
         }
 
         public static string GetEnumDescription(Enum value)

@@ -76,6 +76,10 @@ namespace Portal.Lannorel.User.Core.Tests
                 Environment.SetEnvironmentVariable("ASPNETCORE_ENVIRONMENT", "production");
                 Assert.False(Helper.IsDevelopment());
                 Assert.True(Helper.IsProduction());
+
+                Environment.SetEnvironmentVariable("ASPNETCORE_ENVIRONMENT", null);
+                Assert.False(Helper.IsDevelopment());
+                Assert.False(Helper.IsProduction());
             }
             finally
             {
