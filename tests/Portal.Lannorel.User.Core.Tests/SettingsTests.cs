@@ -56,6 +56,7 @@ namespace Portal.Lannorel.User.Core.Tests
             var client = Helper.HttpClientFactory().CreateClient(HttpClientName.User);
 
             Assert.Equal("http://localhost:5001/User/SignUpUser", new Uri(client.BaseAddress!, UrlsConfig.UserOperations.SignUpUser.Url).ToString());
+            Assert.Equal("/OutboundFreight/User/USGetListOutboundFreightCommit", UrlsConfig.OutboundFreightOperations.USGetListOutboundFreightCommit.Url);
         }
     }
 }

@@ -434,7 +434,7 @@ namespace Portal.Lannorel.User.Core.HttpClient
 
             public static class USGetListOutboundFreightCommit
             {
-                public const string Url = "/OutboundFreight/User/USGetListOutboundFreightSubmit";
+                public const string Url = "/OutboundFreight/User/USGetListOutboundFreightCommit";
 
                 public const string TokenAPI = "<TOKEN_API>";
             }
