@@ -100,7 +100,7 @@ namespace Portal.Lannorel.User.Core.Utilities
                 return null;
             }
 
-            return dateTime.Value.ToString("yyyy/MM/dd HH:mm:ss");
+            return dateTime.Value.ToString(DateTimeFormatConsts.SqlFormat);
         }
         public static string GetUntilOrEmpty(this string text, string stopAt = "+")
         {
