@@ -74,9 +74,7 @@ namespace Portal.Lannorel.User.Core.Utilities
             byte[] keyBytes = Encoding.UTF8.GetBytes(secretKey);
 
             using var hmac = new HMACSHA256(keyBytes);
-            byte[] hashBytes = hmac.ComputeHash(inputBytes);
-            
-            return hashBytes;
+            return hmac.ComputeHash(inputBytes);
         }
 
         public static string ToMD5(string input)
@@ -149,8 +147,7 @@ namespace Portal.Lannorel.User.Core.Utilities
         /// <returns></returns>
         public static string ConvertToISO8601(DateTime datetime)
         {
-            var utcString = datetime.ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
-            return utcString;
+            return datetime.ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
         }
         /// <summary>
         /// convert int date to date string
@@ -160,8 +157,7 @@ namespace Portal.Lannorel.User.Core.Utilities
         public static string ConvertDateIntToDateTimeString(int dateInt)
         {
             var strDate = Convert.ToString(dateInt);
-            var dateTimeStr = DateTime.ParseExact(strDate, "yyyyMMdd", CultureInfo.InvariantCulture).ToString(DateTimeFormatConsts.SqlFormat.Substring(0, 10));
-            return dateTimeStr;
+            return DateTime.ParseExact(strDate, "yyyyMMdd", CultureInfo.InvariantCulture).ToString(DateTimeFormatConsts.SqlFormat.Substring(0, 10));
         }
         /// <summary>
         /// check null for datetime
@@ -289,8 +285,7 @@ namespace Portal.Lannorel.User.Core.Utilities
         public static DateTime DateIntToDateTime(int dateInt)
         {
             string stringDate = dateInt.ToString();
-            DateTime date = DateTime.ParseExact(stringDate, "yyyyMMdd", null);
-            return date;
+            return DateTime.ParseExact(stringDate, "yyyyMMdd", null);
         }
 
         /// <summary>
@@ -300,8 +295,7 @@ namespace Portal.Lannorel.User.Core.Utilities
         /// <returns></returns>
         public static long ConvertToTimestamp(DateTime dateTime)
         {
-            var query = Convert.ToInt64(dateTime.Subtract(DateTime.UnixEpoch).TotalSeconds);
-            return query;
+            return Convert.ToInt64(dateTime.Subtract(DateTime.UnixEpoch).TotalSeconds);
         }
 
         /// <summary>
