@@ -11,9 +11,8 @@ namespace Portal.Lannorel.User.Core.Models
             if (value != null)
             {
                 var stringValue = value.ToString();
-                var htmlPattern = Helper.REGEX_MATCH_HTML_TAG;
 
-                if (Regex.IsMatch(stringValue, htmlPattern))
+                if (Regex.IsMatch(stringValue, Helper.REGEX_MATCH_HTML_TAG))
                 {
                     return new ValidationResult(this.ErrorMessage ?? "The field must not contain HTML tags.");
                 }
@@ -34,8 +33,7 @@ namespace Portal.Lannorel.User.Core.Models
             if (value != null)
             {
                 var email = value.ToString();
-                var emailRegExr = Helper.REGEX_MATCH_EMAIL;
-                if (!Regex.IsMatch(email, emailRegExr))
+                if (!Regex.IsMatch(email, Helper.REGEX_MATCH_EMAIL))
                 {
                     return new ValidationResult(this.ErrorMessage ?? "Invalid email format");
                 }

@@ -23,12 +23,10 @@ namespace Portal.Lannorel.User.Core.Configuration
         {
             get
             {
-                CoreAppSettings configuration;
                 try
                 {
                     var configOptions = services.GetService(typeof(Microsoft.Extensions.Options.IOptionsMonitor<CoreAppSettings>)) as Microsoft.Extensions.Options.IOptionsMonitor<CoreAppSettings>;
-                    configuration = configOptions?.CurrentValue;
-                    return configuration;
+                    return configOptions?.CurrentValue;
                 }
                 catch(Exception ex)
                 {
